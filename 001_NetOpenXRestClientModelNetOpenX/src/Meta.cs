@@ -1,0 +1,4 @@
+namespace NetOpenX.Rest.Client.Model.NetOpenX {
+	public class Meta {
+	}
+}
