@@ -1,9 +1,6 @@
 using Newtonsoft.Json;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Rest;
-using NetOpenX.Rest.Utils.Extensions;
-using NetOpenX.Rest.Utils.ModelUtils;
 using System.Collections.Generic;
 using System;
 

@@ -1,7 +1,6 @@
 using System;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
-using System.Data.SqlClient;
 using NetOpenX50;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json.Linq;

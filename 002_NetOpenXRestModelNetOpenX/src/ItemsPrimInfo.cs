@@ -1,7 +1,5 @@
-using NetOpenX.Rest.Core.Base;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Utils.Helper;
 
 
 

@@ -5,7 +5,6 @@ using Newtonsoft.Json.Serialization;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Interface;
-using System.Data.OleDb;
 using NetOpenX50;
 
 namespace NetOpenX.Rest.Model.NetOpenX

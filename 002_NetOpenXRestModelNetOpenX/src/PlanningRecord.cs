@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using NetOpenX.Rest.Core.Interface;
 using Newtonsoft.Json;
 using NetOpenX.Rest.Core.Models;

@@ -1,0 +1,89 @@
+using System;
+
+namespace NetOpenX.Rest.Model.NetOpenX
+{
+    public partial class PlanningRecord
+    {
+        public Nullable<bool> TransactSupport { get; set; }
+        public string Stok_Kodu { get; set; }
+        public string CARI_KOD { get; set; }
+        public string CARISTOK_KODU { get; set; }
+        public string CARISTOKISMI { get; set; }
+        public string OLCU_BR { get; set; }
+        public Nullable<double> Lot_Size { get; set; }
+        public Nullable<int> TEDARIK_SURESI { get; set; }
+        public Nullable<double> MINSIPARISMIKTARI { get; set; }
+        public string Kilit { get; set; }
+        public string YUKLEME_PERIYOD_TIPI { get; set; }
+        public Nullable<int> YUKLEME_GUNU { get; set; }
+        public Nullable<int> NAKLIYE_SURESI { get; set; }
+        public string KESINLESME_PERIYOD_TIPI { get; set; }
+        public Nullable<int> KESINLESME_SURESI { get; set; }
+        public string HABER_PERIYOD_TIPI { get; set; }
+        public Nullable<int> PLAN_HAFTA_SAYISI { get; set; }
+        public Nullable<int> PLAN_AY_SAYISI { get; set; }
+        public Nullable<double> DAGITIM_ORANI { get; set; }
+        public string SIPARIS_POLITIKA { get; set; }
+        public string Yedek1 { get; set; }
+        public string Yedek2 { get; set; }
+        public Nullable<double> FAZTESORAN { get; set; }
+        public string KayitYapanKul { get; set; }
+        public Nullable<DateTime> KayitTarihi { get; set; }
+        public string DuzeltmeYapanKul { get; set; }
+        public Nullable<DateTime> DuzeltmeTarihi { get; set; }
+        public Nullable<double> SATISKDVORANI { get; set; }
+        public Nullable<double> ALISKDVORANI { get; set; }
+        public Nullable<double> FAZLAURORAN { get; set; }
+        public string ABCKODU { get; set; }
+        public string PERFORMANSKODU { get; set; }
+        public Nullable<double> Azami_Stok { get; set; }
+        public Nullable<double> Asgari_Stok { get; set; }
+        public Nullable<double> Kul_Mik { get; set; }
+        public string YapKod { get; set; }
+        public Nullable<int> Sube_Kodu { get; set; }
+        public Nullable<int> ISLETME_KODU { get; set; }
+        public Nullable<double> Kull1N { get; set; }
+        public Nullable<double> Kull2N { get; set; }
+        public Nullable<double> Kull3N { get; set; }
+        public Nullable<double> Kull4N { get; set; }
+        public Nullable<double> Kull5N { get; set; }
+        public Nullable<double> Kull6N { get; set; }
+        public Nullable<double> Kull7N { get; set; }
+        public Nullable<double> Kull8N { get; set; }
+        public string Kull1S { get; set; }
+        public string Kull2S { get; set; }
+        public string Kull3S { get; set; }
+        public string Kull4S { get; set; }
+        public string Kull5S { get; set; }
+        public string Kull6S { get; set; }
+        public string Kull7S { get; set; }
+        public string Kull8S { get; set; }
+        public string EXTRAINFO { get; set; }
+        public Nullable<int> Oncelik { get; set; }
+        public string SIPARISKARSILAMA { get; set; }
+        public string SIPARISTAKIP { get; set; }
+        public string PlanlamaTipi { get; set; }
+        public Nullable<double> MAXSIPARISMIKTARI { get; set; }
+        public Nullable<int> ZAMANSKALASI { get; set; }
+        public string TEDARIKCITERCIH { get; set; }
+        public string AUPSIPARISBAK { get; set; }
+        public Nullable<double> MALIYET { get; set; }
+        public string KAPASITEPERYOTTIPI { get; set; }
+        public Nullable<double> KAPASITE { get; set; }
+        public Nullable<double> TEDARIK_MIKTARI { get; set; }
+        public string FASON { get; set; }
+        public string SAT_SIP_YONTEM { get; set; }
+        public string ISEMRI_YONTEM { get; set; }
+        public Nullable<int> ORANLAMA_DONEMI { get; set; }
+        public string FASON_ISEMRI { get; set; }
+        public Nullable<double> KABULYUZDESI { get; set; }
+        public string REZERV_BAK_TAKIP { get; set; }
+        public string ONEMSIZ_STOK { get; set; }
+        public string KESINLESEN_GUNCELLENMESIN { get; set; }
+        public string SIPARIS_ONAYLI { get; set; }
+        public string REC_ISEM_OLUS { get; set; }
+        public Nullable<int> URET_GIRIS_DEPO { get; set; }
+        public Nullable<int> URET_CIKIS_DEPO { get; set; }
+        public Nullable<int> URETIM_TRANSFER_SURESI { get; set; }
+    }
+}
