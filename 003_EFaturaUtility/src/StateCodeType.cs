@@ -1,0 +1,6 @@
+namespace EFatura.Enums
+{
+    public enum StateCodeType
+    {
+    }
+}
