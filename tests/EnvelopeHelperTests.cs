@@ -44,7 +44,7 @@ namespace Program.Tests
         [Fact]
         public void GetInvoiceXmlFromEnvelopeXmlFindsTheDocumentByUuidWhateverItsCaseElseById()
         {
-            var envelope = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data", "envelope.xml"));
+            var envelope = new EFatZarfRepository().GetEnvelopeXml(1).ConvertXmlBytesToXmlVeri();
 
             Assert.Contains("ABC2026000000002", _helper.GetInvoiceXmlFromEnvelopeXml(envelope, SecondInvoice.ToLowerInvariant()));
             Assert.Contains(FirstInvoice, _helper.GetInvoiceXmlFromEnvelopeXml(envelope, "abc2026000000001"));
