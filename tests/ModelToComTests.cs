@@ -1,4 +1,8 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using NetOpenX.Rest.Core.Models.Attributes;
+using NetOpenX.Rest.Core.Models.Attributes.jXRep;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX50;
 using Newtonsoft.Json;
@@ -99,6 +103,16 @@ namespace Program.Tests
             Assert.Equal(0, dal.Lot_Size);
             Assert.Equal(2, dal.URETIM_TRANSFER_SURESI);
             Assert.Equal("K", dal.Kilit);
+        }
+
+        [Fact]
+        public void PlanningRecordKeyColumnsEachNameAKeyProperty()
+        {
+            var keyed = typeof(PlanningRecord).GetProperties()
+                .Select(p => p.GetCustomAttribute<jXKeyAttribute>()?.ColumnName).ToList();
+
+            foreach (var table in typeof(PlanningRecord).GetCustomAttributes<JXCLassAttribute>())
+                Assert.All(table.KeyFields.Split(','), column => Assert.Contains(column, keyed));
         }
     }
 }

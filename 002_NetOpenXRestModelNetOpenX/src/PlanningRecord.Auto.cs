@@ -9,7 +9,7 @@ using NetOpenX50;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLassAttribute("TBLCARISTOK", "STOK_KODU,CARI_KOD,YAPKOD,BASTAR,SUBE_KODU")]
+    [JXCLassAttribute("TBLCARISTOK", "STOK_KODU,CARI_KODU,YAPKOD,BASTAR,SUBE_KODU")]
     public partial class PlanningRecord : IModel
     {
 

@@ -7,7 +7,7 @@ using NetOpenX.Rest.Core.Models.Attributes.jXRep;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLass("TBLCARISTOK","STOK_KODU,CARI_KOD,YAPKOD,BASTAR,SUBE_KODU")]
+    [JXCLass("TBLCARISTOK","STOK_KODU,CARI_KODU,YAPKOD,BASTAR,SUBE_KODU")]
     
     public partial class PlanningRecord : IModel
     {
