@@ -245,7 +245,7 @@ namespace EFatura.Utility
             return result;
         }
 
-        private bool CheckOzelDonem(DateTime invoiceDateTime, string oldSchema, string revertConnectionString, string revertSchema)
+        private bool CheckOzelDonem(DateTime invoiceDateTime, string oldSchema, ref string revertConnectionString, ref string revertSchema)
         {
             try
             {
@@ -278,8 +278,8 @@ namespace EFatura.Utility
                         return true;
 
                     // This runs for invoices dated before the configured start. It switches the
-                    // connection to the old schema and still reports true below. The out values go
-                    // only to the local parameters.
+                    // connection to the old schema and still reports true below. The values that
+                    // restore the connection go back to the caller.
                     ChangeConnectionForOldSchema(oldSchema, out revertConnectionString, out revertSchema);
                 }
                 else
