@@ -33,30 +33,27 @@ namespace EFatura.Utility
             var xmlDoc = new XmlDocument { PreserveWhitespace = true };
             xmlDoc.LoadXml(zarf.ConvertXmlBytesToXmlVeri());
 
-            var deserializeOutput = Serialization.DeSerializeObject(
+            var envelope = (StandardBusinessDocument)Serialization.DeSerializeObject(
                         zarf.ConvertXmlBytesToXmlVeri(),
                         typeof(StandardBusinessDocument));
 
-            var complexInvoice = (StandardBusinessDocument)deserializeOutput;
-            var phoneValue =
-                complexInvoice.StandardBusinessDocumentHeader.Receiver.Select(r => new { r, r.ContactInformation })
+            var nameContacts =
+                envelope.StandardBusinessDocumentHeader.Receiver.Select(r => new { r, r.ContactInformation })
                     .SelectMany(a => a.ContactInformation,
                         (a, x) => new { a, x })
                     .Where(a => a.x.ContactTypeIdentifier == ContactTypeIdentifierType.itName)
                     .Select(a => a.x).ToArray();
             // The first itName contact wins. When there is none, the value is empty.
-            var adress = phoneValue.Any() ? phoneValue.First().Contact : string.Empty;
+            var receiverName = nameContacts.Any() ? nameContacts.First().Contact : string.Empty;
 
-            var mailValue =
-                complexInvoice.StandardBusinessDocumentHeader.Receiver.Select(r => new { r, r.ContactInformation })
+            var identifierContacts =
+                envelope.StandardBusinessDocumentHeader.Receiver.Select(r => new { r, r.ContactInformation })
                     .SelectMany(a => a.ContactInformation,
                         (a, x) => new { a, x })
                     .Where(a => a.x.ContactTypeIdentifier == ContactTypeIdentifierType.itIdentifier)
                     .Select(a => a.x).ToArray();
             // The first itIdentifier contact is returned, or empty if there is none.
-            var mailAdress = mailValue.Any() ? mailValue.First().Contact : string.Empty;
-
-            return mailAdress;
+            return identifierContacts.Any() ? identifierContacts.First().Contact : string.Empty;
         }
 
         public string GetXmlByZarfAndUuid(TBLEFATZARF zarf, string uuid)
@@ -177,8 +174,7 @@ namespace EFatura.Utility
                 // YANITID as a UUID, no later record is tried.
                 if (node?.ParentNode != null)
                 {
-                    var xmlResult = node.ParentNode.OuterXml;
-                    return xmlResult;
+                    return node.ParentNode.OuterXml;
                 }
 
                 errMessage = $"{invoiceUuid} UUID li E-Fatura ya ait İhracat yanıt xml içerisinde {yanit.YANITID} UUID değerine sahip içerik bulunamadı";
@@ -241,8 +237,7 @@ namespace EFatura.Utility
             // The find string must occur in the source. Otherwise place is -1 and Remove throws
             // ArgumentOutOfRangeException.
             int place = source.LastIndexOf(find, StringComparison.InvariantCultureIgnoreCase);
-            string result = source.Remove(place, find.Length).Insert(place, replace);
-            return result;
+            return source.Remove(place, find.Length).Insert(place, replace);
         }
 
         private bool CheckOzelDonem(DateTime invoiceDateTime, string oldSchema, ref string revertConnectionString, ref string revertSchema)
@@ -312,22 +307,22 @@ namespace EFatura.Utility
                         else
                         {
                             // For example, with _sirketYili 2024 and month 4, the range is
-                            // 2023-04-01 to 2024-03-31. ozelDonemStart is 2024-03-01, adding one
+                            // 2023-04-01 to 2024-03-31. ozelDonemLastMonth is 2024-03-01, adding one
                             // month gives 2024-04-01, and stepping back one day gives the end.
                             var baslangic = new DateTime(_sirketYili - 1, ozelDonemAyIntValue, 1);
-                            var ozelDonemStart = new DateTime(_sirketYili, ozelDonemAyIntValue - 1, 1);
-                            var ozelDonemEnd = ozelDonemStart.AddMonths(1);
-                            var ozelDonemEnd2 = ozelDonemEnd.AddDays(-1);
+                            var ozelDonemLastMonth = new DateTime(_sirketYili, ozelDonemAyIntValue - 1, 1);
+                            var ozelDonemNextStart = ozelDonemLastMonth.AddMonths(1);
+                            var ozelDonemEnd = ozelDonemNextStart.AddDays(-1);
 
                             if ((invoiceDateTime.CompareTo(baslangic) == 1 || invoiceDateTime.CompareTo(baslangic) == 0) &&
-                                (invoiceDateTime.CompareTo(ozelDonemEnd2) == -1 || invoiceDateTime.CompareTo(ozelDonemEnd2) == 0))
+                                (invoiceDateTime.CompareTo(ozelDonemEnd) == -1 || invoiceDateTime.CompareTo(ozelDonemEnd) == 0))
                                 return true;
                             if (_devirsizSirketYili > 0)
-                                ozelDonemEnd2 = new DateTime(_devirsizSirketYili, ozelDonemEnd2.Month, ozelDonemEnd2.Day);
+                                ozelDonemEnd = new DateTime(_devirsizSirketYili, ozelDonemEnd.Month, ozelDonemEnd.Day);
 
                             // An earlier date whose year exists in the old schema belongs to old
                             // data, so this returns false. Every other date returns true.
-                            if (invoiceDateTime.CompareTo(ozelDonemEnd2) == -1 && CheckOldDataYear(invoiceDateTime, oldSchema))
+                            if (invoiceDateTime.CompareTo(ozelDonemEnd) == -1 && CheckOldDataYear(invoiceDateTime, oldSchema))
                                 return false;
 
                             return true;
